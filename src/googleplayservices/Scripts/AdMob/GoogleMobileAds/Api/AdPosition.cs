@@ -1,0 +1,10 @@
+using GoogleMobileAds.Common;
+
+namespace GoogleMobileAds.Api
+{
+    public enum AdPosition : int
+    {
+        Top,
+        Bottom
+    }
+}
