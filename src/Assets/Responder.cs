@@ -142,7 +142,7 @@ public class Responder : MonoBehaviour {
 		idnumSalah = Random.Range (0, 3);
 
 	 salahPilihan = list [idnumSalah];
-		infoPertanyaan.text = "Pertanyaan " + (idPertanyaan + 1) + " dari " + jmlPertanyaan+" pertanyaan";
+		infoPertanyaan.text = "Pertanyaan " + idPertanyaan + " dari " + jmlPertanyaan+" pertanyaan";
 	}
 
     public void Update()
@@ -582,7 +582,7 @@ public class Responder : MonoBehaviour {
 		#region random pertanyaan
 		Debug.Log ("id pertanyaan :"+idPertanyaan+"");
 
-		if (idPertanyaan <=jmlPertanyaan-1) {
+		if (idPertanyaan <=jmlPertanyaan) {
 		inisiasi ();
 
 			Debug.Log("id pertanyaanku :"+idPertanyaanku+"");
@@ -591,7 +591,7 @@ public class Responder : MonoBehaviour {
 
 			acakpilihan ();
 
-			infoPertanyaan.text = "Pertanyaan " + (idPertanyaan + 1) + " dari " + jmlPertanyaan+" pertanyaan";
+			infoPertanyaan.text = "Pertanyaan " + idPertanyaan + " dari " + jmlPertanyaan+" pertanyaan";
 
 			inisiasiListSalah ();
 
@@ -846,6 +846,7 @@ public class Responder : MonoBehaviour {
 		idPertanyaan = 1;
 		inisiasi ();
 		pertanyaan.text = "" + pertanyaanku+"";
+		infoPertanyaan.text = "Pertanyaan " + idPertanyaan + " dari " + jmlPertanyaan+" pertanyaan";
 		altPilihku=Random.Range (1, 7);
 		Debug.Log ("alt pilihku ="+altPilihku+"");
 		acakpilihan ();
