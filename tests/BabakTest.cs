@@ -88,6 +88,20 @@ public class BabakTest
 		Game.Printed();
 		Game.Wait(4);
 		Assert.Contains("inputFolderGameobject.trigger = TrigerInputJawab", Game.Printed());
+
+		// an answer that the board holds twice opens its second tile the next time, then counts no more
+		for (int tries = 0; tries < 300; tries++) {
+			Game.Start("babak1");
+			if (Game.Text("txtJawaban5") == Game.Text("txtJawaban7")) break;
+		}
+		for (int time = 0; time < 3; time++) {
+			Answer("lady is a tramp");
+			Game.Wait(4);
+		}
+		Assert.False(Game.Object("tutupJawaban5").activeSelf);
+		Assert.False(Game.Object("tutupJawaban7").activeSelf);
+		Assert.Equal("6", Game.Text("txtSkor"));
+		Assert.Equal(5, Game.Object("GameSoal").GetComponent<pertanyaan>().kesempatanBenar);
 	}
 
 	[Fact]
@@ -95,11 +109,12 @@ public class BabakTest
 	{
 		PlayerPrefs.SetInt("skorPrefs", 0);
 		Game.Start("babak3");
-		Answer("zzz");
+		Answer(""); // nothing typed
 		Assert.Equal("FALSE ANSWER," + Environment.NewLine + " You still have 2 chances again", Game.Text("txtpetunjukHasilJawaban"));
-		Assert.Equal("0", Game.Text("txtSkor"));
 		Game.Wait(4);
 		Answer("zzz");
+		Assert.Equal("FALSE ANSWER," + Environment.NewLine + " You still have 1 chances again", Game.Text("txtpetunjukHasilJawaban"));
+		Assert.Equal("0", Game.Text("txtSkor"));
 		Game.Wait(4);
 		Game.Printed();
 		Answer("zzz");

@@ -130,6 +130,9 @@ public class QuizTest
 	{
 		PlayerPrefs.SetInt("angkaHasil0", 0);
 		Game.Start("quiz");
+		Game.Run("resposta " + RightLetter()); // the game played before counts no more
+		Game.Wait(5);
+		Game.Run("mainLagi");
 		for (int question = 1; question <= 15; question++) {
 			Assert.Equal("Pertanyaan " + question + " dari 15 pertanyaan", Game.Text("infoPertanyaan"));
 			Assert.False(Game.Object("panelJuara").activeSelf);
@@ -138,7 +141,7 @@ public class QuizTest
 		}
 		Assert.True(Game.Object("panelJuara").activeSelf);
 		Assert.Equal("Rp.1.000.000.000", Game.Text("txtHadiah"));
-		Assert.Equal(new Color(0, 216, 61, 255), Game.Color("btnLevel15"));
+		Assert.Equal(new Color(0, 216/255f, 61/255f, 1), Game.Color("btnLevel15"));
 		Assert.Equal(10, PlayerPrefs.GetInt("angkaHasil0"));
 		Assert.Equal(15, PlayerPrefs.GetInt("acertos0"));
 		Assert.Equal(10, PlayerPrefs.GetInt("angkaHasilTemp0"));

@@ -153,7 +153,7 @@ public class Responder : MonoBehaviour {
             myTimerUtama -= Time.deltaTime;
 			timerText.text = myTimerUtama.ToString("f0");
 
-            if (myTimerUtama.ToString("f0") == "10")
+            if (myTimerUtama.ToString("f0") == "10" && !soundTimer.GetComponent<AudioSource>().isPlaying)
             {
 				timesound();
 				Debug.Log ("detik 10");
@@ -166,6 +166,7 @@ public class Responder : MonoBehaviour {
 
             if (myTimerUtama.ToString("f0")=="0")
              {
+				timerIsActive = false;
 				waktuHabis();
                 
              }
@@ -687,7 +688,7 @@ public class Responder : MonoBehaviour {
 			btnLevel4.image.color = Color.yellow;
 			break;
 		case 5:
-			btnLevel5.image.color = new Color(0,216, 61, 255);
+			btnLevel5.image.color = new Color(0, 216/255f, 61/255f, 1);
 			break;
 		case 6:
 			btnLevel6.image.color = Color.yellow;
@@ -702,7 +703,7 @@ public class Responder : MonoBehaviour {
 			btnLevel9.image.color = Color.yellow;
 			break;
 		case 10:
-			btnLevel10.image.color = new Color(0,216, 61, 255);
+			btnLevel10.image.color = new Color(0, 216/255f, 61/255f, 1);
 			break;
 		case 11:
 			btnLevel11.image.color = Color.yellow;
@@ -717,7 +718,7 @@ public class Responder : MonoBehaviour {
 			btnLevel14.image.color = Color.yellow;
 			break;
 		case 15:
-			btnLevel15.image.color = new Color(0,216, 61, 255);
+			btnLevel15.image.color = new Color(0, 216/255f, 61/255f, 1);
 			break;
 		}
 	}
@@ -844,6 +845,7 @@ public class Responder : MonoBehaviour {
 		timerIsActive = true;
 		myTimerUtama = 30;
 		idPertanyaan = 1;
+		acertos = 0;
 		inisiasi ();
 		pertanyaan.text = "" + pertanyaanku+"";
 		infoPertanyaan.text = "Pertanyaan " + idPertanyaan + " dari " + jmlPertanyaan+" pertanyaan";
@@ -858,7 +860,7 @@ public class Responder : MonoBehaviour {
 		panelWaktuHabis.SetActive (false);
 		panelJuara.SetActive(false);
 
-		btnLevel1.image.color = new Color(0,216, 61, 255);
+		btnLevel1.image.color = new Color(0, 216/255f, 61/255f, 1);
 		btnLevel2.image.color = new Color(255,255,255,255);
 		btnLevel3.image.color = new Color(255,255,255,255);
 		btnLevel4.image.color = new Color(255,255,255,255);
@@ -922,49 +924,49 @@ public class Responder : MonoBehaviour {
 	{
 		switch(idPertanyaan){
 		case 1:
-			idPertanyaanku=Random.Range (1, 50);
+			idPertanyaanku=Random.Range (1, 51);
 			break;
 		case 2:
-			idPertanyaanku=Random.Range (51, 100);
+			idPertanyaanku=Random.Range (51, 101);
 			break;
 		case 3:
-			idPertanyaanku=Random.Range (101, 200);
+			idPertanyaanku=Random.Range (101, 201);
 			break;
 		case 4:
-			idPertanyaanku=Random.Range (201, 240);
+			idPertanyaanku=Random.Range (201, 241);
 			break;
 		case 5:
-			idPertanyaanku=Random.Range (241, 259);
+			idPertanyaanku=Random.Range (241, 260);
 			break;
 		case 6:
-			idPertanyaanku=Random.Range (1001, 1030);
+			idPertanyaanku=Random.Range (1001, 1031);
 			break;
 		case 7:
-			idPertanyaanku=Random.Range (1031, 1060);
+			idPertanyaanku=Random.Range (1031, 1061);
 			break;
 		case 8:
-			idPertanyaanku=Random.Range (1061, 1090);
+			idPertanyaanku=Random.Range (1061, 1091);
 			break;
 		case 9:
-			idPertanyaanku=Random.Range (1091, 1120);
+			idPertanyaanku=Random.Range (1091, 1121);
 			break;
 		case 10:
-			idPertanyaanku=Random.Range (1121, 1158);
+			idPertanyaanku=Random.Range (1121, 1159);
 			break;
 		case 11:
-			idPertanyaanku=Random.Range (10001, 10020);
+			idPertanyaanku=Random.Range (10001, 10021);
 			break;
 		case 12:
-			idPertanyaanku=Random.Range (10021, 10040);
+			idPertanyaanku=Random.Range (10021, 10041);
 			break;
 		case 13:
-			idPertanyaanku=Random.Range (10041, 10060);
+			idPertanyaanku=Random.Range (10041, 10061);
 			break;
 		case 14:
-			idPertanyaanku=Random.Range (10061, 10080);
+			idPertanyaanku=Random.Range (10061, 10081);
 			break;
 		case 15:
-			idPertanyaanku=Random.Range (10081, 10091);
+			idPertanyaanku=Random.Range (10081, 10092);
 			break;
 		}
 		switch (idPertanyaanku) {

@@ -13,10 +13,11 @@ public class pertanyaan : MonoBehaviour {
 	public int kesempatanSalah;
 	public int kesempatanBenar;
 	private string soal;
-	private string strjawaban;
+	private string strjawaban = string.Empty;
 	private string[] jawaban;
 	private string [] jawabanMungkin;
 	private int[] nilai;
+	private bool[] terbuka = new bool[7];//jawaban yang sudah terbuka di board
 	public Text txtSoal,txtJawaban1,txtJawaban2,txtJawaban3,txtJawaban4,txtJawaban5,txtJawaban6,txtJawaban7;
 	public Text txtNilai1,txtNilai2,txtNilai3,txtNilai4,txtNilai5,txtNilai6,txtNilai7;
 	public Text txtSkor,txtSkorBabak,txtInput,txtpetunjukCekJawaban,txtpetunjukHasilJawaban;
@@ -70,7 +71,7 @@ public class pertanyaan : MonoBehaviour {
 				"sleeping pill" , "good mattress" , "pillow", "herbal tea" , "alcohol"//sleep better
 		};
 		}else if(idPertanyaan == 2){
-			jawabanMungkin = new string[] { "talking/on phone", "looking ahead", "picking his nose",//look other driver
+			jawabanMungkin = new string[] { "talking", "looking ahead", "picking his nose",//look other driver
 				"looking at you", "singing", "eating","table",//legs in house
 				"pet", "chair", "bed", "insect", "couch",//legs in house
 				"helmet", "seat belt", "roll cage",//safety devices
@@ -81,8 +82,8 @@ public class pertanyaan : MonoBehaviour {
 				"jewelry" , "kids" , "secrets",//trade friend
 				"bart simpson", "o.j. simpson", "homer simpson",//simpson real
 				"jessica simpson", "marge simpson", "maggie simpson",//simpson real
-				"run", "stop/stand still", "jump on something",//escape from dog
-				"kick/attack it", "scream/yell", "pray",//escape from dog
+				"run", "stop", "jump on something",//escape from dog
+				"kick", "scream", "pray",//escape from dog
 				"pool", "relationship", "bed",//jump
 				"car", "argument", "work",//jump
 				"bar", "home", "sports event",//gather
@@ -90,7 +91,7 @@ public class pertanyaan : MonoBehaviour {
 				"paper", "bible", "the mail",//read everyday
 				"magazine", "street signs", "the cereal box",//read everyday
 				"aspirin", "coffee", "cold water",//hangover
-				"hair of the dog", "alka-seltzer", "tomato juice/o.j.",//hangover
+				"hair of the dog", "alka-seltzer", "tomato juice",//hangover
 				"harry", "barry", "mary",//rhymes larry
 				"carey", "gary", "terry",//rhymes larry
 				"video games", "watch tv", "computer",//kids do
@@ -221,10 +222,10 @@ public class pertanyaan : MonoBehaviour {
 			idPertanyaanku = UnityEngine.Random.Range (51, 60);
 			break;
 		case 2:
-			idPertanyaanku = UnityEngine.Random.Range (31, 50);
+			idPertanyaanku = UnityEngine.Random.Range (31, 51);
 			break;
 		case 3:
-			idPertanyaanku = UnityEngine.Random.Range (1, 30);
+			idPertanyaanku = UnityEngine.Random.Range (1, 31);
 			break;
 		}
 
@@ -536,7 +537,7 @@ public class pertanyaan : MonoBehaviour {
 		
 		if(!string.IsNullOrEmpty(myText))
 		{
-			if(myText.Length > lastText.Length)
+			if(myText.Length != lastText.Length)
 			{
 				List<string> v = words.FindAll(delegate (string w) { return w.StartsWith(myText);});
 				if(v.Count > 0)
@@ -561,6 +562,12 @@ public class pertanyaan : MonoBehaviour {
 					}
 					print(v.Count);
 				}
+				else
+				{
+					textAutocomplete.text = string.Empty;//tidak ada kata yang cocok
+					textAutocompleteA.text = string.Empty;
+					textAutocompleteB.text = string.Empty;
+				}
 			}
 		}
 	}
@@ -582,11 +589,18 @@ public class pertanyaan : MonoBehaviour {
 		yield return new WaitForSeconds (4f);
 		string value = strjawaban;//pemanggilan variabel jawaban
 		int pos = System.Array.IndexOf (jawaban, value.ToLower ());//cek data di array
-		if (pos > -1) {
+		while (pos > -1 && terbuka [pos] && System.Array.IndexOf (jawaban, value.ToLower (), pos + 1) > -1) {
+			pos = System.Array.IndexOf (jawaban, value.ToLower (), pos + 1);//jawaban kembar yang sudah terbuka dilewati
+		}
+		if (pos > -1 && terbuka [pos]) {
+			txtpetunjukHasilJawaban.text = "TRUE ANSWER";//jawaban sudah terbuka, skor dan kesempatan tidak dihitung lagi
+			animatorPetunjukHasilJawaban.SetTrigger ("TrigerPtnjkHasilJawab");
+		} else if (pos > -1) {
 			Debug.Log (pos);
 			txtpetunjukHasilJawaban.text = "TRUE ANSWER";//jawaban benar
 			animatorPetunjukHasilJawaban.SetTrigger ("TrigerPtnjkHasilJawab");
 			kesempatanBenar = kesempatanBenar - 1;//kesempatan benar dikurangi 1 bakal exit kalo sama dengan 0
+			terbuka [pos] = true;
 			switch(pos){
 			//jawaban true nanti akan muncul dibagian pos sesuai urutan array
 			//setalah itu painel dibelakang jawaban hilang dan diganti jawabanya serta skor yang diperoleh akan disimpan di playprefs 
