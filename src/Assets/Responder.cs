@@ -257,10 +257,10 @@ public class Responder : MonoBehaviour {
     IEnumerator WaitAndShootA()
     {
         yield return new WaitForSeconds(2);
-		Debug.Log (pilihanA.GetComponent<Text> ().text.ToString ());
+		Debug.Log (pilihanA.text);
 		Debug.Log (pilihanku1);
 		emptyObject.SetActive(false);
-			if (pilihanA.GetComponent<Text> ().text.ToString () == pilihanku1) {
+			if (pilihanA.text == pilihanku1) {
 				acertos = acertos + 1;
 				panelKoreksi.SetActive (true);
 				imgBenar.SetActive (true);
@@ -275,11 +275,11 @@ public class Responder : MonoBehaviour {
 			BesarHadiah ();
 
 		} else {
-			if (pilihanB.GetComponent<Text> ().text.ToString () == pilihanku1) {
+			if (pilihanB.text == pilihanku1) {
 				btnB.image.color = Color.green;
-			} else if (pilihanC.GetComponent<Text> ().text.ToString () == pilihanku1) {
+			} else if (pilihanC.text == pilihanku1) {
 					btnC.image.color=Color.green;
-			} else if (pilihanD.GetComponent<Text> ().text.ToString () == pilihanku1) {
+			} else if (pilihanD.text == pilihanku1) {
 					btnD.image.color=Color.green;
 			}
 
@@ -296,10 +296,10 @@ public class Responder : MonoBehaviour {
 	IEnumerator WaitAndShootB()
 	{
 		yield return new WaitForSeconds(2);
-		Debug.Log (pilihanB.GetComponent<Text> ().text.ToString ());
+		Debug.Log (pilihanB.text);
 		Debug.Log (pilihanku1);
 		emptyObject.SetActive(false);
-		if (pilihanB.GetComponent<Text> ().text.ToString () == pilihanku1) {
+		if (pilihanB.text == pilihanku1) {
 			acertos = acertos + 1;
 
 			panelKoreksi.SetActive (true);
@@ -315,11 +315,11 @@ public class Responder : MonoBehaviour {
 			BesarHadiah ();
 
 		} else {
-			if (pilihanA.GetComponent<Text> ().text.ToString () == pilihanku1) {
+			if (pilihanA.text == pilihanku1) {
 				btnA.image.color = Color.green;
-			} else if (pilihanC.GetComponent<Text> ().text.ToString () == pilihanku1) {
+			} else if (pilihanC.text == pilihanku1) {
 				btnC.image.color=Color.green;
-			} else if (pilihanD.GetComponent<Text> ().text.ToString () == pilihanku1) {
+			} else if (pilihanD.text == pilihanku1) {
 				btnD.image.color=Color.green;
 			}
 			panelMainLagi.SetActive (true);
@@ -334,10 +334,10 @@ public class Responder : MonoBehaviour {
 	IEnumerator WaitAndShootC()
 	{
 		yield return new WaitForSeconds(2);
-		Debug.Log (pilihanC.GetComponent<Text> ().text.ToString ());
+		Debug.Log (pilihanC.text);
 		Debug.Log (pilihanku1);
 		emptyObject.SetActive(false);
-		if (pilihanC.GetComponent<Text> ().text.ToString () == pilihanku1) {
+		if (pilihanC.text == pilihanku1) {
 			acertos = acertos + 1;
 
 			panelKoreksi.SetActive (true);
@@ -354,11 +354,11 @@ public class Responder : MonoBehaviour {
 			BesarHadiah ();
 
 		} else {
-			if (pilihanA.GetComponent<Text> ().text.ToString () == pilihanku1) {
+			if (pilihanA.text == pilihanku1) {
 				btnA.image.color = Color.green;
-			} else if (pilihanB.GetComponent<Text> ().text.ToString () == pilihanku1) {
+			} else if (pilihanB.text == pilihanku1) {
 				btnB.image.color=Color.green;
-			} else if (pilihanD.GetComponent<Text> ().text.ToString () == pilihanku1) {
+			} else if (pilihanD.text == pilihanku1) {
 				btnD.image.color=Color.green;
 			}
 			panelMainLagi.SetActive (true);
@@ -373,10 +373,10 @@ public class Responder : MonoBehaviour {
 	IEnumerator WaitAndShootD()
 	{
 		yield return new WaitForSeconds(2);
-		Debug.Log (pilihanD.GetComponent<Text> ().text.ToString ());
+		Debug.Log (pilihanD.text);
 		Debug.Log (pilihanku1);
 		emptyObject.SetActive(false);
-		if (pilihanD.GetComponent<Text> ().text.ToString () == pilihanku1) {
+		if (pilihanD.text == pilihanku1) {
 			acertos = acertos + 1;
 
 			panelKoreksi.SetActive (true);
@@ -393,11 +393,11 @@ public class Responder : MonoBehaviour {
 			BesarHadiah ();
 
 		} else {
-			if (pilihanA.GetComponent<Text> ().text.ToString () == pilihanku1) {
+			if (pilihanA.text == pilihanku1) {
 				btnA.image.color = Color.green;
-			} else if (pilihanB.GetComponent<Text> ().text.ToString () == pilihanku1) {
+			} else if (pilihanB.text == pilihanku1) {
 				btnB.image.color=Color.green;
-			} else if (pilihanC.GetComponent<Text> ().text.ToString () == pilihanku1) {
+			} else if (pilihanC.text == pilihanku1) {
 				btnC.image.color=Color.green;
 			}
 			panelMainLagi.SetActive (true);
@@ -425,22 +425,22 @@ public class Responder : MonoBehaviour {
 		Debug.Log (list[0] +" "+ list[1] +" "+ list[2]);
 		Debug.Log (salahPilihan);
 
-		if (pilihanA.GetComponent<Text> ().text.ToString () != pilihanku1 & pilihanA.GetComponent<Text> ().text.ToString () != salahPilihan) {
+		if (pilihanA.text != pilihanku1 & pilihanA.text != salahPilihan) {
 			pilihanA.text ="";
 			btnA.interactable=false;
 
 		}
-		if (pilihanB.GetComponent<Text> ().text.ToString () != pilihanku1 & pilihanB.GetComponent<Text> ().text.ToString () != salahPilihan) {
+		if (pilihanB.text != pilihanku1 & pilihanB.text != salahPilihan) {
 			pilihanB.text ="";
 			btnB.interactable=false;
 
 		}
-		if (pilihanC.GetComponent<Text> ().text.ToString () != pilihanku1 & pilihanC.GetComponent<Text> ().text.ToString () != salahPilihan) {
+		if (pilihanC.text != pilihanku1 & pilihanC.text != salahPilihan) {
 			pilihanC.text ="";
 			btnC.interactable=false;
 			
 		}
-		if (pilihanD.GetComponent<Text> ().text.ToString () != pilihanku1 & pilihanD.GetComponent<Text> ().text.ToString () != salahPilihan) {
+		if (pilihanD.text != pilihanku1 & pilihanD.text != salahPilihan) {
 			pilihanD.text ="";
 			btnD.interactable=false;
 		}
@@ -621,14 +621,14 @@ public class Responder : MonoBehaviour {
 
 	public void inisiasiListSalah(){
 		list = new List<string>();
-		if (pilihanA.GetComponent<Text> ().text.ToString () != pilihanku1) {
-			list.Add( pilihanA.GetComponent<Text> ().text.ToString ());
-		} if (pilihanB.GetComponent<Text> ().text.ToString () != pilihanku1) {
-			list.Add( pilihanB.GetComponent<Text> ().text.ToString ());
-		} if (pilihanC.GetComponent<Text> ().text.ToString () != pilihanku1) {
-			list.Add( pilihanC.GetComponent<Text> ().text.ToString ());
-		} if (pilihanD.GetComponent<Text> ().text.ToString () != pilihanku1) {
-			list.Add( pilihanD.GetComponent<Text> ().text.ToString ());
+		if (pilihanA.text != pilihanku1) {
+			list.Add( pilihanA.text);
+		} if (pilihanB.text != pilihanku1) {
+			list.Add( pilihanB.text);
+		} if (pilihanC.text != pilihanku1) {
+			list.Add( pilihanC.text);
+		} if (pilihanD.text != pilihanku1) {
+			list.Add( pilihanD.text);
 		}
 	}
 
