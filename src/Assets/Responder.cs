@@ -78,7 +78,7 @@ public class Responder : MonoBehaviour {
 	public Image circularSilder;
 	private int idnumSalah;
 	private int altPilihku;
-	private List<string> list;
+	private List<string> listSalah;
 	public Text TextAsk1;
 	public Text TextAsk2;
 	public Text TextAsk3;
@@ -141,7 +141,7 @@ public class Responder : MonoBehaviour {
 
 		idnumSalah = Random.Range (0, 3);
 
-	 salahPilihan = list [idnumSalah];
+	 salahPilihan = listSalah [idnumSalah];
 		infoPertanyaan.text = "Pertanyaan " + idPertanyaan + " dari " + jmlPertanyaan+" pertanyaan";
 	}
 
@@ -422,7 +422,7 @@ public class Responder : MonoBehaviour {
         btnLimapuluh.interactable = false;
 		btnLimapuluh_close.SetActive(true);
 
-		Debug.Log (list[0] +" "+ list[1] +" "+ list[2]);
+		Debug.Log (listSalah[0] +" "+ listSalah[1] +" "+ listSalah[2]);
 		Debug.Log (salahPilihan);
 
 		if (pilihanA.text != pilihanku1 & pilihanA.text != salahPilihan) {
@@ -456,25 +456,25 @@ public class Responder : MonoBehaviour {
 		emptyObject.SetActive(true);
         btnAskAudience.interactable = false;
 		btnAskAudience_close.SetActive(true);
-		Debug.Log (list[0] +" "+ list[1] +" "+ list[2]);
+		Debug.Log (listSalah[0] +" "+ listSalah[1] +" "+ listSalah[2]);
 		TextAsk1.text = ""+ pilihanku1 +"";
 
 		int caseSwitch = Random.Range(0,3);
 		switch(caseSwitch){
 		case 0:
-			TextAsk2.text = list[0];
-			TextAsk3.text = list[1];
-			TextAsk4.text = list[2];
+			TextAsk2.text = listSalah[0];
+			TextAsk3.text = listSalah[1];
+			TextAsk4.text = listSalah[2];
 			break;
 		case 1:
-			TextAsk2.text = list[1];
-			TextAsk3.text = list[0];
-			TextAsk4.text = list[2];
+			TextAsk2.text = listSalah[1];
+			TextAsk3.text = listSalah[0];
+			TextAsk4.text = listSalah[2];
 			break;
 		case 2:
-			TextAsk2.text = list[2];
-			TextAsk3.text = list[1];
-			TextAsk4.text = list[0];
+			TextAsk2.text = listSalah[2];
+			TextAsk3.text = listSalah[1];
+			TextAsk4.text = listSalah[0];
 			break;
 		}
 
@@ -598,7 +598,7 @@ public class Responder : MonoBehaviour {
 
 
 			idnumSalah = Random.Range (0, 3);
-			salahPilihan = list [idnumSalah];
+			salahPilihan = listSalah [idnumSalah];
 
 			
 		}else{
@@ -620,15 +620,15 @@ public class Responder : MonoBehaviour {
 	}
 
 	public void inisiasiListSalah(){
-		list = new List<string>();
+		listSalah = new List<string>();
 		if (pilihanA.text != pilihanku1) {
-			list.Add( pilihanA.text);
+			listSalah.Add( pilihanA.text);
 		} if (pilihanB.text != pilihanku1) {
-			list.Add( pilihanB.text);
+			listSalah.Add( pilihanB.text);
 		} if (pilihanC.text != pilihanku1) {
-			list.Add( pilihanC.text);
+			listSalah.Add( pilihanC.text);
 		} if (pilihanD.text != pilihanku1) {
-			list.Add( pilihanD.text);
+			listSalah.Add( pilihanD.text);
 		}
 	}
 
@@ -854,7 +854,7 @@ public class Responder : MonoBehaviour {
 		acakpilihan ();
 		inisiasiListSalah ();
 		idnumSalah = Random.Range (0, 3);
-		salahPilihan = list [idnumSalah];
+		salahPilihan = listSalah [idnumSalah];
 
 		panelMainLagi.SetActive (false);
 		panelWaktuHabis.SetActive (false);
