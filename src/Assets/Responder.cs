@@ -210,7 +210,7 @@ public class Responder : MonoBehaviour {
             btnA.image.color=Color.red;
             timerIsActive = false;
 			emptyObject.SetActive(true);
-			StartCoroutine(WaitAndShootA());
+			StartCoroutine(waitCekJawabanA());
 
 		}
 		if (alternativa=="B") {
@@ -224,7 +224,7 @@ public class Responder : MonoBehaviour {
             btnB.image.color=Color.red;
             timerIsActive=false;
 			emptyObject.SetActive(true);
-			StartCoroutine(WaitAndShootB());
+			StartCoroutine(waitCekJawabanB());
 		}
 		if (alternativa=="C") {
 			if (statusMusic == 0) 
@@ -237,7 +237,7 @@ public class Responder : MonoBehaviour {
             btnC.image.color=Color.red;
             timerIsActive=false;
 			emptyObject.SetActive(true);
-			StartCoroutine(WaitAndShootC());
+			StartCoroutine(waitCekJawabanC());
 		}
 		if (alternativa=="D") {
 			if (statusMusic == 0) 
@@ -250,11 +250,11 @@ public class Responder : MonoBehaviour {
             btnD.image.color=Color.red;
             timerIsActive=false;
 			emptyObject.SetActive(true);
-			StartCoroutine(WaitAndShootD());
+			StartCoroutine(waitCekJawabanD());
 		}
 
 	}
-    IEnumerator WaitAndShootA()
+    IEnumerator waitCekJawabanA()
     {
         yield return new WaitForSeconds(2);
 		Debug.Log (pilihanA.text);
@@ -293,7 +293,7 @@ public class Responder : MonoBehaviour {
 			besarHadiahSelesai ();
 		}
     }
-	IEnumerator WaitAndShootB()
+	IEnumerator waitCekJawabanB()
 	{
 		yield return new WaitForSeconds(2);
 		Debug.Log (pilihanB.text);
@@ -331,7 +331,7 @@ public class Responder : MonoBehaviour {
 			besarHadiahSelesai ();
 		}
 	}
-	IEnumerator WaitAndShootC()
+	IEnumerator waitCekJawabanC()
 	{
 		yield return new WaitForSeconds(2);
 		Debug.Log (pilihanC.text);
@@ -370,7 +370,7 @@ public class Responder : MonoBehaviour {
 			besarHadiahSelesai ();
 		}
 	}
-	IEnumerator WaitAndShootD()
+	IEnumerator waitCekJawabanD()
 	{
 		yield return new WaitForSeconds(2);
 		Debug.Log (pilihanD.text);
