@@ -459,8 +459,8 @@ public class Responder : MonoBehaviour {
 		Debug.Log (listSalah[0] +" "+ listSalah[1] +" "+ listSalah[2]);
 		TextAsk1.text = ""+ pilihanku1 +"";
 
-		int caseSwitch = Random.Range(0,3);
-		switch(caseSwitch){
+		int urutanSalah = Random.Range(0,3);
+		switch(urutanSalah){
 		case 0:
 			TextAsk2.text = listSalah[0];
 			TextAsk3.text = listSalah[1];
