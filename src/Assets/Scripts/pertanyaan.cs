@@ -528,8 +528,8 @@ public class pertanyaan : MonoBehaviour {
 			}
 	}
 
-	void SubmitJawaban(string arg0){
-		strjawaban = arg0;
+	void SubmitJawaban(string isian){
+		strjawaban = isian;
 		Debug.Log (strjawaban);
 
 		string lastText = myText;
@@ -539,28 +539,28 @@ public class pertanyaan : MonoBehaviour {
 		{
 			if(myText.Length != lastText.Length)
 			{
-				List<string> v = words.FindAll(delegate (string w) { return w.StartsWith(myText);});
-				if(v.Count > 0)
+				List<string> kataCocok = words.FindAll(delegate (string w) { return w.StartsWith(myText);});
+				if(kataCocok.Count > 0)
 				{
-					if(v.Count == 1)
+					if(kataCocok.Count == 1)
 					{
-						textAutocomplete.text = v[0];//kontrol auto complete dengan list words
+						textAutocomplete.text = kataCocok[0];//kontrol auto complete dengan list words
 						textAutocompleteA.text = string.Empty;
 						textAutocompleteB.text = string.Empty;
-					}else if(v.Count == 2){
-						textAutocomplete.text = v[0];
-						textAutocompleteA.text = v[1];
+					}else if(kataCocok.Count == 2){
+						textAutocomplete.text = kataCocok[0];
+						textAutocompleteA.text = kataCocok[1];
 						textAutocompleteB.text = string.Empty;
-					}else if(v.Count == 3){
-						textAutocomplete.text = v[0];
-						textAutocompleteA.text = v[1];
-						textAutocompleteB.text = v[2];
-					}else if(v.Count > 3){
+					}else if(kataCocok.Count == 3){
+						textAutocomplete.text = kataCocok[0];
+						textAutocompleteA.text = kataCocok[1];
+						textAutocompleteB.text = kataCocok[2];
+					}else if(kataCocok.Count > 3){
 						textAutocomplete.text = string.Empty;
 						textAutocompleteA.text = string.Empty;
 						textAutocompleteB.text = string.Empty;
 					}
-					print(v.Count);
+					print(kataCocok.Count);
 				}
 				else
 				{
