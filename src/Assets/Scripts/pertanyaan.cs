@@ -681,8 +681,8 @@ public class pertanyaan : MonoBehaviour {
 			}
 			animatorPetunjukHasilJawaban.SetTrigger ("TrigerPtnjkHasilJawab");
 		}
-		InputField ObjText = inputGameobject.GetComponent<InputField>();
-		ObjText.text = string.Empty;//input dikosongkan setelah mendapat jawaban
+		InputField input = inputGameobject.GetComponent<InputField>();
+		input.text = string.Empty;//input dikosongkan setelah mendapat jawaban
 		StartCoroutine (jedaMunculInput ());//input dimunculkan setelah beberapa detik
 	}
 	
