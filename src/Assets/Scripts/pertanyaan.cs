@@ -587,10 +587,9 @@ public class pertanyaan : MonoBehaviour {
 	{
 
 		yield return new WaitForSeconds (4f);
-		string value = strjawaban;//pemanggilan variabel jawaban
-		int pos = System.Array.IndexOf (jawaban, value.ToLower ());//cek data di array
-		while (pos > -1 && terbuka [pos] && System.Array.IndexOf (jawaban, value.ToLower (), pos + 1) > -1) {
-			pos = System.Array.IndexOf (jawaban, value.ToLower (), pos + 1);//jawaban kembar yang sudah terbuka dilewati
+		int pos = System.Array.IndexOf (jawaban, strjawaban.ToLower ());//cek data di array
+		while (pos > -1 && terbuka [pos] && System.Array.IndexOf (jawaban, strjawaban.ToLower (), pos + 1) > -1) {
+			pos = System.Array.IndexOf (jawaban, strjawaban.ToLower (), pos + 1);//jawaban kembar yang sudah terbuka dilewati
 		}
 		if (pos > -1 && terbuka [pos]) {
 			txtpetunjukHasilJawaban.text = "TRUE ANSWER";//jawaban sudah terbuka, skor dan kesempatan tidak dihitung lagi
