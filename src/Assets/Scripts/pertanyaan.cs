@@ -206,7 +206,7 @@ public class pertanyaan : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		txtSkorBabak.text = "Score : "+skor.ToString().ToUpper();
+		txtSkorBabak.text = "Score : "+skor;
 		PlayerPrefs.SetInt("skorPrefs", skor);
 		skor = PlayerPrefs.GetInt ("skorPrefs");
 		Debug.Log ("skorplaypref"+PlayerPrefs.GetInt ("skorPrefs"));
