@@ -45,15 +45,13 @@ public class soundmanager : MonoBehaviour {
 		if (clickNum == 0) {
 			Debug.Log ("play"+clickNum);
 			gameObject.GetComponent<Image>().sprite = onMusic;
-			AudioSource buttonClick = gameObject.GetComponent<AudioSource>();
-			buttonClick.Play ();
+			gameObject.GetComponent<AudioSource>().Play ();
 
 		}
 		if (clickNum == 1) {
 			Debug.Log ("close"+clickNum);
 			gameObject.GetComponent<Image>().sprite = offMusic;
-			AudioSource buttonClick = gameObject.GetComponent<AudioSource>();
-			buttonClick.Stop ();
+			gameObject.GetComponent<AudioSource>().Stop ();
 
 		}
 		//save clicknum
