@@ -56,8 +56,7 @@ public class soundmanager : MonoBehaviour {
 		}
 		//save clicknum
 		PlayerPrefs.SetInt("music", clickNum); // save to the PlayerPrefs
-		int myInt = PlayerPrefs.GetInt("music"); // reload the value from the PlayerPrefs
-		Debug.Log ("simpan "+myInt);
+		Debug.Log ("simpan "+PlayerPrefs.GetInt("music")); // reload the value from the PlayerPrefs
 
 	}
 
